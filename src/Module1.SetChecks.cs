@@ -1,13 +1,4 @@
-using System.CodeDom.Compiler;
-using System.Diagnostics.CodeAnalysis;
-using System.IO.Compression;
-using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using System.Windows.Forms;
-using System.Xml.Serialization;
-#pragma warning disable CA1401
-#pragma warning disable CS0108
-#pragma warning disable CS0219
 internal partial class Module1
 {
 
